@@ -1,0 +1,12 @@
+namespace VRCFaceTracking.Core.Contracts;
+
+public interface IOscTarget
+{
+    bool IsConnected { get; set; }
+
+    int OutPort { get; }
+
+    int InPort { get; }
+
+    string DestinationAddress { get; }
+}
