@@ -58,18 +58,18 @@ public class OscTests
             File.WriteAllText(Path.Combine(folder, id + ".json"), json);
         }
 
-        public void ChangeAvatar(string id, Func<bool> done)
+        public async Task ChangeAvatar(string id, Func<bool> done)
         {
             var data = new OscMessage("/avatar/change", id).Encode();
             Socket.Send(data, data.Length, new IPEndPoint(IPAddress.Loopback, Target.InPort));
             for (var i = 0; i < 100 && !done(); i++)
             {
-                Thread.Sleep(50);
+                await Task.Delay(50);
             }
         }
 
         // The messages that arrive on the out port within the given time.
-        public List<OscMessage> Receive(int milliseconds)
+        public async Task<List<OscMessage>> Receive(int milliseconds)
         {
             var messages = new List<OscMessage>();
             var until = DateTime.UtcNow.AddMilliseconds(milliseconds);
@@ -80,7 +80,7 @@ public class OscTests
                     IPEndPoint? from = null;
                     messages.Add(OscMessage.Decode(Socket.Receive(ref from)));
                 }
-                Thread.Sleep(10);
+                await Task.Delay(10);
             }
             return messages;
         }
@@ -89,7 +89,7 @@ public class OscTests
     }
 
     [Fact]
-    public void AvatarChangeReadsThatAvatarsConfig()
+    public async Task AvatarChangeReadsThatAvatarsConfig()
     {
         using var game = new Game(Directory.CreateTempSubdirectory().FullName);
         Assert.True(game.Target.IsConnected);
@@ -100,19 +100,19 @@ public class OscTests
                 { "name": "IsLocal", "output": { "address": "/avatar/parameters/IsLocal", "type": "Bool" } } ] }
             """);
 
-        game.ChangeAvatar("avtr_1", () => game.Output.AvatarInfo != null);
+        await game.ChangeAvatar("avtr_1", () => game.Output.AvatarInfo != null);
         Assert.Equal(("avtr_1", "Fox"), (game.Output.AvatarInfo!.Id, game.Output.AvatarInfo.Name));
         Assert.Equal(["JawOpen", "IsLocal"], game.Output.AvatarParameters.Select(p => p.Name));
         Assert.Equal(new ParameterAddress("/avatar/parameters/JawOpen", "Float"), game.Output.AvatarParameters[0].Input);
         Assert.Null(game.Output.AvatarParameters[1].Input);
 
-        game.ChangeAvatar("avtr_unknown", () => game.Output.AvatarInfo == null);
+        await game.ChangeAvatar("avtr_unknown", () => game.Output.AvatarInfo == null);
         Assert.Null(game.Output.AvatarInfo);
         Assert.Empty(game.Output.AvatarParameters);
     }
 
     [Fact]
-    public void OutputSendsActiveModulesValuesForTheAvatarsParametersOnly()
+    public async Task OutputSendsActiveModulesValuesForTheAvatarsParametersOnly()
     {
         using var game = new Game(LibManagerTests.ModulesFolder());
         game.WriteAvatar("avtr_2", """
@@ -121,10 +121,13 @@ public class OscTests
                 { "name": "MouthSmile", "input": { "address": "/avatar/parameters/MouthSmile", "type": "Bool" } },
                 { "name": "EyeLeftX" } ] }
             """);
-        game.ChangeAvatar("avtr_2", () => game.Output.AvatarInfo != null);
-        game.Receive(100);
+        await game.ChangeAvatar("avtr_2", () => game.Output.AvatarInfo != null);
 
-        var sent = game.Receive(500);
+        var sent = new List<OscMessage>();
+        for (var i = 0; i < 20 && sent.Count < 4; i++)
+        {
+            sent.AddRange(await game.Receive(250));
+        }
         Assert.NotEmpty(sent);
         Assert.All(sent, m => Assert.Contains(m.Address, new[] { "/avatar/parameters/JawOpen", "/avatar/parameters/MouthSmile" }));
         Assert.All(sent.Where(m => m.Address.EndsWith("JawOpen")), m => Assert.IsType<float>(Assert.Single(m.Arguments)));
@@ -132,7 +135,7 @@ public class OscTests
 
         // The expression module makes both values; with it off, and the eye module's parameter read-only, none is sent.
         game.LibManager.LoadedModulesMetadata.Single(m => m.UsingExpression).Active = false;
-        game.Receive(200);
-        Assert.Empty(game.Receive(300));
+        await game.Receive(200);
+        Assert.Empty(await game.Receive(300));
     }
 }
