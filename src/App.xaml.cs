@@ -50,8 +50,9 @@ public partial class App : Application
         GetService<OscRecvService>().Start();
 
         var window = new MainWindow();
-        GetService<INavigationService>().Frame = window.Frame;
-        GetService<INavigationService>().NavigateTo(typeof(MainViewModel).FullName!);
+        var navigationService = GetService<INavigationService>();
+        navigationService.Frame = window.Frame;
+        navigationService.NavigateTo(typeof(MainViewModel).FullName!);
         window.Activate();
     }
 }

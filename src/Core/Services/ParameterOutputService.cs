@@ -65,7 +65,7 @@ public partial class ParameterOutputService : ObservableObject
     private void SendValues()
     {
         var parameters = AvatarParameters;
-        foreach (var (metadata, module) in _libManager.Modules.Where(m => m.Metadata.Active))
+        foreach (var (_, module) in _libManager.Modules.Where(m => m.Metadata.Active))
         {
             foreach (var (name, value) in module.Update())
             {
