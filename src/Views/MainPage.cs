@@ -18,7 +18,7 @@ public sealed partial class MainPage : Page
 
     public MainViewModel ViewModel { get; }
 
-    public VRCFaceTracking.Contracts.Services.INavigationService NavigationService { get; }
+    public INavigationService NavigationService { get; }
 
     private void NoModuleButton_Click(object sender, RoutedEventArgs e)
     {
